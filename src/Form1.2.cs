@@ -26,6 +26,8 @@ namespace TelreTix
 
             // Split always returns at least one element, so index 0 exists even for an empty line.
             // An empty or unknown tag falls through to default.
+            try
+            {
             switch (recDataSplit[0])
             {
                 case "OK":
@@ -2259,6 +2261,14 @@ namespace TelreTix
                     break;
 
             }//switch
+            }
+            // A reply cut short or garbled on the line (too few fields, a short field or a
+            // checksum that is not a number) fails the read like a checksum mismatch, instead of
+            // ending the program from the serial event thread.
+            catch (Exception ex) when (ex is IndexOutOfRangeException || ex is FormatException || ex is OverflowException)
+            {
+                verifyReadFail = true;
+            }
 
 
 

@@ -207,6 +207,29 @@ namespace TelreTix.Tests
         }
 
         [Fact]
+        public void Read_ReplyCutShortOrGarbled_GivesReadError()
+        {
+            Connect();
+            Until(() => Messages.Contains("CONNECTED!"));
+            WriteAndWait(); // a write enables Read
+            foreach (string reply in new[] { "$ID,UNIT,1\n", "$U,3,8,N,1,2x4\n" })
+            {
+                var replying = new Thread(() =>
+                {
+                    Thread.Sleep(1000);
+                    using (var cableEnd = new FileStream(dir + "/board", FileMode.Open, FileAccess.Write))
+                        cableEnd.Write(Encoding.ASCII.GetBytes(reply), 0, reply.Length);
+                });
+                replying.Start();
+                Click("button_ReadConfig");
+                replying.Join();
+            }
+
+            Assert.DoesNotContain("Reading From Device..... OK!", Messages);
+            Assert.Equal(2, Messages.Split(new[] { "Reading From Device..... READ ERROR!" }, StringSplitOptions.None).Length - 1);
+        }
+
+        [Fact]
         public void Disconnect_ClosesThePort()
         {
             StartBoard();
