@@ -39,6 +39,8 @@ namespace TelreTix
                 // The sleeps below block the message loop, so the disabled state and the "Writing"
                 // text would not be painted until the end without this forced repaint.
                 this.Refresh();
+                try
+                {
               
                 // The final message depends on these two flags. deviceNotFound starts as true, so
                 // the result is "WRITE ERROR!" unless something clears it while the writes and
@@ -1102,13 +1104,16 @@ namespace TelreTix
                     this.richTextBox_MessageBox.AppendText("OK!" + "\r\n");
                 }
 
-                // The controls are re-enabled only on this path. An exception thrown by a Write
-                // above would leave them disabled.
+                }
+                finally
+                {
+                // The controls are re-enabled on every path, also when a Write above throws.
                 tabControl_MainControl.Enabled = true;
                 button_LoadConfig.Enabled = true;
                 button_SaveConfig.Enabled = true;
                 button_ReadConfig.Enabled = true;
                 button_WriteConfig.Enabled = true;                 
+                }
            } 
         }       
 

@@ -30,6 +30,8 @@ namespace TelreTix
                 button_ReadConfig.Enabled = false;
                 button_WriteConfig.Enabled = false;
                 this.Refresh();
+                try
+                  {
 
                 // These flags are only reset here. deviceNotFound starts true and the read is
                 // reported as failed unless other code clears it while the queries run.
@@ -91,12 +93,17 @@ namespace TelreTix
                     richTextBox_MessageBox.AppendText("OK!\r\n");
                   }
 
-                // The controls are re-enabled on both the success and the failure path.
+                  }
+                finally
+                  {
+                // The controls are re-enabled on both the success and the failure path, and also
+                // when a Write above throws.
                 tabControl_MainControl.Enabled = true;
                 button_LoadConfig.Enabled = true;
                 button_SaveConfig.Enabled = true;
                 button_ReadConfig.Enabled = true;
                 button_WriteConfig.Enabled = true;
+                  }
               }
           }
 
