@@ -20,10 +20,11 @@ namespace TelreTix
             // Any exception thrown while the file is written lands in the catch below and becomes
             // a false return. This covers a null or empty path, a missing folder, or a denied
             // write. The caller only sees the bool and never the exception.
+            System.IO.StreamWriter fileWrite = null;
             try
             {
                 //------OPEN TRY--------
-                System.IO.StreamWriter fileWrite = new System.IO.StreamWriter(filePath);
+                fileWrite = new System.IO.StreamWriter(filePath);
 
                 // The file layout is fixed: one header line, one identification line, four port
                 // lines, then five lines for each of the fifteen relays in order 01 to 15. That
@@ -287,6 +288,9 @@ namespace TelreTix
             {
                 //---------OPEN CATCH-------------
                 Console.WriteLine("ERROR!");
+                // Releases the file now, not at finalization. Closing flushes again and can fail
+                // for the same reason, which changes nothing here.
+                try { fileWrite?.Close(); } catch { }
                 // A false return means the file may be missing, empty or cut short, because lines
                 // written before the failure can already be on disk.
                 return false;
