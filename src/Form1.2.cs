@@ -119,16 +119,19 @@ namespace TelreTix
                     if (recDataSplit[posPIDProgrammed].Equals("P"))
                     {
                         deviceNotProgrammed = false;
-                        // MessageBox.Show runs here on the serial event thread. It blocks this
-                        // handler until the user answers, and no owner window is passed.
-                        DialogResult ans = MessageBox.Show("Read Device Configuration?", "Connected to FLKXP", MessageBoxButtons.YesNo);
-
-                        if (ans == DialogResult.Yes)
+                        // The question is posted to the UI thread and owned by the form, so it is
+                        // modal to the form and this handler returns without waiting for it.
+                        this.BeginInvoke((MethodInvoker)delegate
                         {
-                            // Posted instead of called directly so the read-configuration handler
-                            // runs on the UI thread, which owns the controls it touches.
-                            this.BeginInvoke((MethodInvoker)delegate { button_ReadConfig_Click(sender, e); });
-                        }
+                            DialogResult ans = MessageBox.Show(this, "Read Device Configuration?", "Connected to FLKXP", MessageBoxButtons.YesNo);
+
+                            if (ans == DialogResult.Yes)
+                            {
+                                // Runs on the UI thread, which owns the controls the
+                                // read-configuration handler touches.
+                                button_ReadConfig_Click(sender, e);
+                            }
+                        });
                     }
                     else if (recDataSplit[posPIDProgrammed].Equals("U"))
                     {
