@@ -15,7 +15,7 @@ namespace TelreTix
         /// ever clears deviceNotFound and only ever sets verifyReadFail and verifyWriteFail, so
         /// whoever starts an exchange has to reset them first.
         /// </summary>
-        private void serialPort1_DataRecevingData(object sender, SerialDataReceivedEventArgs e)
+        private void serialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
             // ReadLine blocks until the port's NewLine sequence arrives and returns the text
             // without it. Only one line is consumed per call.
@@ -2275,7 +2275,7 @@ namespace TelreTix
 
 
 
-        }//serialPort1_DataRecevingData
+        }//serialPort1_DataReceived
 
 
     }//*end class

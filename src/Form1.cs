@@ -218,7 +218,7 @@ namespace TelreTix
 			richTextBox_MessageBox.AppendText(" Select 'COM' Port to Connect\r\n");
 
 			//Datareceving event handle is connected to a new procedure
-			serialPort1.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(serialPort1_DataRecevingData);
+			serialPort1.DataReceived += new System.IO.Ports.SerialDataReceivedEventHandler(serialPort1_DataReceived);
 
 		}
 	}
