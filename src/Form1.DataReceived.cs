@@ -179,10 +179,10 @@ namespace TelreTix
 
                     deviceNotFound = false;
 
-                    int posU0 = 1;
-                    int posU1 = 2;
-                    int posU2 = 3;
-                    int posU3 = 4;
+                    int posUBaudRate = 1;
+                    int posUDataBits = 2;
+                    int posUParity = 3;
+                    int posUStopBits = 4;
 
                     int posUchecksum = 5;
 
@@ -191,10 +191,10 @@ namespace TelreTix
                     // Only the first character of each of the four fields is summed, while the
                     // mapping below compares whole fields. Example: "$U,3,8,N,1" gives 51 + 56 +
                     // 78 + 49 = 234.
-                    receiveCheckSum += (int)recDataSplit[posU0][0];
-                    receiveCheckSum += (int)recDataSplit[posU1][0];
-                    receiveCheckSum += (int)recDataSplit[posU2][0];
-                    receiveCheckSum += (int)recDataSplit[posU3][0];
+                    receiveCheckSum += (int)recDataSplit[posUBaudRate][0];
+                    receiveCheckSum += (int)recDataSplit[posUDataBits][0];
+                    receiveCheckSum += (int)recDataSplit[posUParity][0];
+                    receiveCheckSum += (int)recDataSplit[posUStopBits][0];
 
                     // On mismatch none of the four port settings are applied.
                     if (receiveCheckSum != Convert.ToInt32(recDataSplit[posUchecksum]))
@@ -207,34 +207,34 @@ namespace TelreTix
                         // Baud codes 0 to 7 select 1200 up to 38400. An unknown code flags the
                         // read as failed but does not break, so the data bits, parity and stop
                         // bits below are still applied.
-                        if (recDataSplit[posU0].Equals("0")) comboBox_Comport_PortSettings_BaudRate.BeginInvoke((MethodInvoker)delegate { comboBox_Comport_PortSettings_BaudRate.Text = "1200"; });
-                        else if (recDataSplit[posU0].Equals("1")) comboBox_Comport_PortSettings_BaudRate.BeginInvoke((MethodInvoker)delegate { comboBox_Comport_PortSettings_BaudRate.Text = "2400"; });
-                        else if (recDataSplit[posU0].Equals("2")) comboBox_Comport_PortSettings_BaudRate.BeginInvoke((MethodInvoker)delegate { comboBox_Comport_PortSettings_BaudRate.Text = "4800"; });
-                        else if (recDataSplit[posU0].Equals("3")) comboBox_Comport_PortSettings_BaudRate.BeginInvoke((MethodInvoker)delegate { comboBox_Comport_PortSettings_BaudRate.Text = "9600"; });
-                        else if (recDataSplit[posU0].Equals("4")) comboBox_Comport_PortSettings_BaudRate.BeginInvoke((MethodInvoker)delegate { comboBox_Comport_PortSettings_BaudRate.Text = "14400"; });
-                        else if (recDataSplit[posU0].Equals("5")) comboBox_Comport_PortSettings_BaudRate.BeginInvoke((MethodInvoker)delegate { comboBox_Comport_PortSettings_BaudRate.Text = "19200"; });
-                        else if (recDataSplit[posU0].Equals("6")) comboBox_Comport_PortSettings_BaudRate.BeginInvoke((MethodInvoker)delegate { comboBox_Comport_PortSettings_BaudRate.Text = "28800"; });
-                        else if (recDataSplit[posU0].Equals("7")) comboBox_Comport_PortSettings_BaudRate.BeginInvoke((MethodInvoker)delegate { comboBox_Comport_PortSettings_BaudRate.Text = "38400"; });
+                        if (recDataSplit[posUBaudRate].Equals("0")) comboBox_Comport_PortSettings_BaudRate.BeginInvoke((MethodInvoker)delegate { comboBox_Comport_PortSettings_BaudRate.Text = "1200"; });
+                        else if (recDataSplit[posUBaudRate].Equals("1")) comboBox_Comport_PortSettings_BaudRate.BeginInvoke((MethodInvoker)delegate { comboBox_Comport_PortSettings_BaudRate.Text = "2400"; });
+                        else if (recDataSplit[posUBaudRate].Equals("2")) comboBox_Comport_PortSettings_BaudRate.BeginInvoke((MethodInvoker)delegate { comboBox_Comport_PortSettings_BaudRate.Text = "4800"; });
+                        else if (recDataSplit[posUBaudRate].Equals("3")) comboBox_Comport_PortSettings_BaudRate.BeginInvoke((MethodInvoker)delegate { comboBox_Comport_PortSettings_BaudRate.Text = "9600"; });
+                        else if (recDataSplit[posUBaudRate].Equals("4")) comboBox_Comport_PortSettings_BaudRate.BeginInvoke((MethodInvoker)delegate { comboBox_Comport_PortSettings_BaudRate.Text = "14400"; });
+                        else if (recDataSplit[posUBaudRate].Equals("5")) comboBox_Comport_PortSettings_BaudRate.BeginInvoke((MethodInvoker)delegate { comboBox_Comport_PortSettings_BaudRate.Text = "19200"; });
+                        else if (recDataSplit[posUBaudRate].Equals("6")) comboBox_Comport_PortSettings_BaudRate.BeginInvoke((MethodInvoker)delegate { comboBox_Comport_PortSettings_BaudRate.Text = "28800"; });
+                        else if (recDataSplit[posUBaudRate].Equals("7")) comboBox_Comport_PortSettings_BaudRate.BeginInvoke((MethodInvoker)delegate { comboBox_Comport_PortSettings_BaudRate.Text = "38400"; });
                         else verifyReadFail = true;
 
                         // Data-bit codes 5 to 9 are shown as the same digit. Anything else flags
                         // the read.
-                        if (recDataSplit[posU1].Equals("5")) comboBox_Comport_PortSettings_DataBits.BeginInvoke((MethodInvoker)delegate { comboBox_Comport_PortSettings_DataBits.Text = "5"; });
-                        else if (recDataSplit[posU1].Equals("6")) comboBox_Comport_PortSettings_DataBits.BeginInvoke((MethodInvoker)delegate { comboBox_Comport_PortSettings_DataBits.Text = "6"; });
-                        else if (recDataSplit[posU1].Equals("7")) comboBox_Comport_PortSettings_DataBits.BeginInvoke((MethodInvoker)delegate { comboBox_Comport_PortSettings_DataBits.Text = "7"; });
-                        else if (recDataSplit[posU1].Equals("8")) comboBox_Comport_PortSettings_DataBits.BeginInvoke((MethodInvoker)delegate { comboBox_Comport_PortSettings_DataBits.Text = "8"; });
-                        else if (recDataSplit[posU1].Equals("9")) comboBox_Comport_PortSettings_DataBits.BeginInvoke((MethodInvoker)delegate { comboBox_Comport_PortSettings_DataBits.Text = "9"; });
+                        if (recDataSplit[posUDataBits].Equals("5")) comboBox_Comport_PortSettings_DataBits.BeginInvoke((MethodInvoker)delegate { comboBox_Comport_PortSettings_DataBits.Text = "5"; });
+                        else if (recDataSplit[posUDataBits].Equals("6")) comboBox_Comport_PortSettings_DataBits.BeginInvoke((MethodInvoker)delegate { comboBox_Comport_PortSettings_DataBits.Text = "6"; });
+                        else if (recDataSplit[posUDataBits].Equals("7")) comboBox_Comport_PortSettings_DataBits.BeginInvoke((MethodInvoker)delegate { comboBox_Comport_PortSettings_DataBits.Text = "7"; });
+                        else if (recDataSplit[posUDataBits].Equals("8")) comboBox_Comport_PortSettings_DataBits.BeginInvoke((MethodInvoker)delegate { comboBox_Comport_PortSettings_DataBits.Text = "8"; });
+                        else if (recDataSplit[posUDataBits].Equals("9")) comboBox_Comport_PortSettings_DataBits.BeginInvoke((MethodInvoker)delegate { comboBox_Comport_PortSettings_DataBits.Text = "9"; });
                         else verifyReadFail = true;
 
                         // Parity letters N, E and O map to None, Even and Odd.
-                        if (recDataSplit[posU2].Equals("N")) comboBox_Comport_PortSettings_Parity.BeginInvoke((MethodInvoker)delegate { comboBox_Comport_PortSettings_Parity.Text = "None"; });
-                        else if (recDataSplit[posU2].Equals("E")) comboBox_Comport_PortSettings_Parity.BeginInvoke((MethodInvoker)delegate { comboBox_Comport_PortSettings_Parity.Text = "Even"; });
-                        else if (recDataSplit[posU2].Equals("O")) comboBox_Comport_PortSettings_Parity.BeginInvoke((MethodInvoker)delegate { comboBox_Comport_PortSettings_Parity.Text = "Odd"; });
+                        if (recDataSplit[posUParity].Equals("N")) comboBox_Comport_PortSettings_Parity.BeginInvoke((MethodInvoker)delegate { comboBox_Comport_PortSettings_Parity.Text = "None"; });
+                        else if (recDataSplit[posUParity].Equals("E")) comboBox_Comport_PortSettings_Parity.BeginInvoke((MethodInvoker)delegate { comboBox_Comport_PortSettings_Parity.Text = "Even"; });
+                        else if (recDataSplit[posUParity].Equals("O")) comboBox_Comport_PortSettings_Parity.BeginInvoke((MethodInvoker)delegate { comboBox_Comport_PortSettings_Parity.Text = "Odd"; });
                         else verifyReadFail = true;
 
                         // Stop bits are 1 or 2. Other values, including "1.5", flag the read.
-                        if (recDataSplit[posU3].Equals("1")) comboBox_Comport_PortSettings_StopBits.BeginInvoke((MethodInvoker)delegate { comboBox_Comport_PortSettings_StopBits.Text = "1"; });
-                        else if (recDataSplit[posU3].Equals("2")) comboBox_Comport_PortSettings_StopBits.BeginInvoke((MethodInvoker)delegate { comboBox_Comport_PortSettings_StopBits.Text = "2"; });
+                        if (recDataSplit[posUStopBits].Equals("1")) comboBox_Comport_PortSettings_StopBits.BeginInvoke((MethodInvoker)delegate { comboBox_Comport_PortSettings_StopBits.Text = "1"; });
+                        else if (recDataSplit[posUStopBits].Equals("2")) comboBox_Comport_PortSettings_StopBits.BeginInvoke((MethodInvoker)delegate { comboBox_Comport_PortSettings_StopBits.Text = "2"; });
                         else verifyReadFail = true;
                     }
 
