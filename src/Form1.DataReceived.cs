@@ -66,12 +66,12 @@ namespace TelreTix
                     // throws IndexOutOfRangeException, and anything past the fifth character is
                     // not covered. The programmed flag at position 3 is outside the checksum.
                     for (int i = 0; i < 5; i++)
-                        receiveCheckSum += (int)recDataSplit[posPID][i];
+                        receiveCheckSum += recDataSplit[posPID][i];
 
                     // A version text such as "V1.02" contributes 86 + 49 + 46 + 48 + 50 = 279 to
                     // the sum.
                     for (int i = 0; i < 5; i++)
-                        receiveCheckSum += (int)recDataSplit[posPIDFirmwareVersion][i];
+                        receiveCheckSum += recDataSplit[posPIDFirmwareVersion][i];
 
                     // Convert.ToInt32 throws FormatException on non-numeric text but accepts
                     // surrounding white space. A trailing carriage return left on the last field
@@ -159,7 +159,7 @@ namespace TelreTix
                     // Sums exactly ten characters. A shorter ID throws IndexOutOfRangeException.
                     // Example: "ABCDEFGHIJ" sums to 65 + 66 + ... + 74 = 695.
                     for (int i = 0; i < 10; i++)
-                        receiveCheckSum += (int)recDataSplit[posIDId][i];
+                        receiveCheckSum += recDataSplit[posIDId][i];
 
                     if (receiveCheckSum != Convert.ToInt32(recDataSplit[posIDchecksum]))
                     {
@@ -191,10 +191,10 @@ namespace TelreTix
                     // Only the first character of each of the four fields is summed, while the
                     // mapping below compares whole fields. Example: "$U,3,8,N,1" gives 51 + 56 +
                     // 78 + 49 = 234.
-                    receiveCheckSum += (int)recDataSplit[posUBaudRate][0];
-                    receiveCheckSum += (int)recDataSplit[posUDataBits][0];
-                    receiveCheckSum += (int)recDataSplit[posUParity][0];
-                    receiveCheckSum += (int)recDataSplit[posUStopBits][0];
+                    receiveCheckSum += recDataSplit[posUBaudRate][0];
+                    receiveCheckSum += recDataSplit[posUDataBits][0];
+                    receiveCheckSum += recDataSplit[posUParity][0];
+                    receiveCheckSum += recDataSplit[posUStopBits][0];
 
                     // On mismatch none of the four port settings are applied.
                     if (receiveCheckSum != Convert.ToInt32(recDataSplit[posUchecksum]))
@@ -262,10 +262,10 @@ namespace TelreTix
                     // has already consumed it. Example: "$RLY1,R,3,0,0" gives 49 + 82 + 51 + 48 +
                     // 48 = 278.
                     receiveCheckSum += 49;
-                    receiveCheckSum += (int)recDataSplit[posRLY1Type][0];
-                    receiveCheckSum += (int)recDataSplit[posRLY1Node][0];
-                    receiveCheckSum += (int)recDataSplit[posRLY1Zone][0];
-                    receiveCheckSum += (int)recDataSplit[posRLY1Fault][0];
+                    receiveCheckSum += recDataSplit[posRLY1Type][0];
+                    receiveCheckSum += recDataSplit[posRLY1Node][0];
+                    receiveCheckSum += recDataSplit[posRLY1Zone][0];
+                    receiveCheckSum += recDataSplit[posRLY1Fault][0];
 
                     // A mismatch leaves every relay 1 control as it was.
                     if (receiveCheckSum != Convert.ToInt32(recDataSplit[posRLY1Checksum]))
@@ -411,10 +411,10 @@ namespace TelreTix
                     // Adds 50, the code of '2'. Example: "$RLY2,F,A,1,2" gives 50 + 70 + 65 + 49 +
                     // 50 = 284.
                     receiveCheckSum += 50;
-                    receiveCheckSum += (int)recDataSplit[posRLY2Type][0];
-                    receiveCheckSum += (int)recDataSplit[posRLY2Node][0];
-                    receiveCheckSum += (int)recDataSplit[posRLY2Zone][0];
-                    receiveCheckSum += (int)recDataSplit[posRLY2Fault][0];
+                    receiveCheckSum += recDataSplit[posRLY2Type][0];
+                    receiveCheckSum += recDataSplit[posRLY2Node][0];
+                    receiveCheckSum += recDataSplit[posRLY2Zone][0];
+                    receiveCheckSum += recDataSplit[posRLY2Fault][0];
 
                     if (receiveCheckSum != Convert.ToInt32(recDataSplit[posRLY2Checksum]))
                     {
@@ -545,10 +545,10 @@ namespace TelreTix
                     // Adds 51, the code of '3'. Example: "$RLY3,D,H,0,0" gives 51 + 68 + 72 + 48 +
                     // 48 = 287.
                     receiveCheckSum += 51;
-                    receiveCheckSum += (int)recDataSplit[posRLY3Type][0];
-                    receiveCheckSum += (int)recDataSplit[posRLY3Node][0];
-                    receiveCheckSum += (int)recDataSplit[posRLY3Zone][0];
-                    receiveCheckSum += (int)recDataSplit[posRLY3Fault][0];
+                    receiveCheckSum += recDataSplit[posRLY3Type][0];
+                    receiveCheckSum += recDataSplit[posRLY3Node][0];
+                    receiveCheckSum += recDataSplit[posRLY3Zone][0];
+                    receiveCheckSum += recDataSplit[posRLY3Fault][0];
 
                     if (receiveCheckSum != Convert.ToInt32(recDataSplit[posRLY3Checksum]))
                     {
@@ -680,10 +680,10 @@ namespace TelreTix
                     // Adds 52, the code of '4'. Example: "$RLY4,R,0,4,3" gives 52 + 82 + 48 + 52 +
                     // 51 = 285.
                     receiveCheckSum += 52;
-                    receiveCheckSum += (int)recDataSplit[posRLY4Type][0];
-                    receiveCheckSum += (int)recDataSplit[posRLY4Node][0];
-                    receiveCheckSum += (int)recDataSplit[posRLY4Zone][0];
-                    receiveCheckSum += (int)recDataSplit[posRLY4Fault][0];
+                    receiveCheckSum += recDataSplit[posRLY4Type][0];
+                    receiveCheckSum += recDataSplit[posRLY4Node][0];
+                    receiveCheckSum += recDataSplit[posRLY4Zone][0];
+                    receiveCheckSum += recDataSplit[posRLY4Fault][0];
 
                     if (receiveCheckSum != Convert.ToInt32(recDataSplit[posRLY4Checksum]))
                     {
@@ -814,10 +814,10 @@ namespace TelreTix
                     // Adds 53, the code of '5'. Example: "$RLY5,R,F,2,4" gives 53 + 82 + 70 + 50 +
                     // 52 = 307.
                     receiveCheckSum += 53;
-                    receiveCheckSum += (int)recDataSplit[posRLY5Type][0];
-                    receiveCheckSum += (int)recDataSplit[posRLY5Node][0];
-                    receiveCheckSum += (int)recDataSplit[posRLY5Zone][0];
-                    receiveCheckSum += (int)recDataSplit[posRLY5Fault][0];
+                    receiveCheckSum += recDataSplit[posRLY5Type][0];
+                    receiveCheckSum += recDataSplit[posRLY5Node][0];
+                    receiveCheckSum += recDataSplit[posRLY5Zone][0];
+                    receiveCheckSum += recDataSplit[posRLY5Fault][0];
 
                     if (receiveCheckSum != Convert.ToInt32(recDataSplit[posRLY5Checksum]))
                     {
@@ -948,10 +948,10 @@ namespace TelreTix
                     // Adds 54, the code of '6'. Example: "$RLY6,F,9,0,0" gives 54 + 70 + 57 + 48 +
                     // 48 = 277.
                     receiveCheckSum += 54;
-                    receiveCheckSum += (int)recDataSplit[posRLY6Type][0];
-                    receiveCheckSum += (int)recDataSplit[posRLY6Node][0];
-                    receiveCheckSum += (int)recDataSplit[posRLY6Zone][0];
-                    receiveCheckSum += (int)recDataSplit[posRLY6Fault][0];
+                    receiveCheckSum += recDataSplit[posRLY6Type][0];
+                    receiveCheckSum += recDataSplit[posRLY6Node][0];
+                    receiveCheckSum += recDataSplit[posRLY6Zone][0];
+                    receiveCheckSum += recDataSplit[posRLY6Fault][0];
 
                     if (receiveCheckSum != Convert.ToInt32(recDataSplit[posRLY6Checksum]))
                     {
@@ -1082,10 +1082,10 @@ namespace TelreTix
                     // Adds 55, the code of '7'. Example: "$RLY7,R,1,1,2" gives 55 + 82 + 49 + 49 +
                     // 50 = 285.
                     receiveCheckSum += 55;
-                    receiveCheckSum += (int)recDataSplit[posRLY7Type][0];
-                    receiveCheckSum += (int)recDataSplit[posRLY7Node][0];
-                    receiveCheckSum += (int)recDataSplit[posRLY7Zone][0];
-                    receiveCheckSum += (int)recDataSplit[posRLY7Fault][0];
+                    receiveCheckSum += recDataSplit[posRLY7Type][0];
+                    receiveCheckSum += recDataSplit[posRLY7Node][0];
+                    receiveCheckSum += recDataSplit[posRLY7Zone][0];
+                    receiveCheckSum += recDataSplit[posRLY7Fault][0];
 
                     if (receiveCheckSum != Convert.ToInt32(recDataSplit[posRLY7Checksum]))
                     {
@@ -1216,10 +1216,10 @@ namespace TelreTix
                     // Adds 56, the code of '8'. Example: "$RLY8,D,0,0,0" gives 56 + 68 + 48 + 48 +
                     // 48 = 268.
                     receiveCheckSum += 56;
-                    receiveCheckSum += (int)recDataSplit[posRLY8Type][0];
-                    receiveCheckSum += (int)recDataSplit[posRLY8Node][0];
-                    receiveCheckSum += (int)recDataSplit[posRLY8Zone][0];
-                    receiveCheckSum += (int)recDataSplit[posRLY8Fault][0];
+                    receiveCheckSum += recDataSplit[posRLY8Type][0];
+                    receiveCheckSum += recDataSplit[posRLY8Node][0];
+                    receiveCheckSum += recDataSplit[posRLY8Zone][0];
+                    receiveCheckSum += recDataSplit[posRLY8Fault][0];
 
                     if (receiveCheckSum != Convert.ToInt32(recDataSplit[posRLY8Checksum]))
                     {
@@ -1348,10 +1348,10 @@ namespace TelreTix
                     // Adds 57, the code of '9'. Example: "$RLY9,R,C,3,0" gives 57 + 82 + 67 + 51 +
                     // 48 = 305.
                     receiveCheckSum += 57;
-                    receiveCheckSum += (int)recDataSplit[posRLY9Type][0];
-                    receiveCheckSum += (int)recDataSplit[posRLY9Node][0];
-                    receiveCheckSum += (int)recDataSplit[posRLY9Zone][0];
-                    receiveCheckSum += (int)recDataSplit[posRLY9Fault][0];
+                    receiveCheckSum += recDataSplit[posRLY9Type][0];
+                    receiveCheckSum += recDataSplit[posRLY9Node][0];
+                    receiveCheckSum += recDataSplit[posRLY9Zone][0];
+                    receiveCheckSum += recDataSplit[posRLY9Fault][0];
 
                     if (receiveCheckSum != Convert.ToInt32(recDataSplit[posRLY9Checksum]))
                     {
@@ -1484,10 +1484,10 @@ namespace TelreTix
                     // of the tag's last character, and ASCII has seven codes between '9' (57) and
                     // 'A' (65). Example: "$RLYA,R,B,1,0" gives 65 + 82 + 66 + 49 + 48 = 310.
                     receiveCheckSum += 65;
-                    receiveCheckSum += (int)recDataSplit[posRLYAType][0];
-                    receiveCheckSum += (int)recDataSplit[posRLYANode][0];
-                    receiveCheckSum += (int)recDataSplit[posRLYAZone][0];
-                    receiveCheckSum += (int)recDataSplit[posRLYAFault][0];
+                    receiveCheckSum += recDataSplit[posRLYAType][0];
+                    receiveCheckSum += recDataSplit[posRLYANode][0];
+                    receiveCheckSum += recDataSplit[posRLYAZone][0];
+                    receiveCheckSum += recDataSplit[posRLYAFault][0];
 
                     if (receiveCheckSum != Convert.ToInt32(recDataSplit[posRLYAChecksum]))
                     {
@@ -1616,10 +1616,10 @@ namespace TelreTix
                     // Adds 66, the code of 'B'. Example: "$RLYB,F,E,0,3" gives 66 + 70 + 69 + 48 +
                     // 51 = 304.
                     receiveCheckSum += 66;
-                    receiveCheckSum += (int)recDataSplit[posRLYBType][0];
-                    receiveCheckSum += (int)recDataSplit[posRLYBNode][0];
-                    receiveCheckSum += (int)recDataSplit[posRLYBZone][0];
-                    receiveCheckSum += (int)recDataSplit[posRLYBFault][0];
+                    receiveCheckSum += recDataSplit[posRLYBType][0];
+                    receiveCheckSum += recDataSplit[posRLYBNode][0];
+                    receiveCheckSum += recDataSplit[posRLYBZone][0];
+                    receiveCheckSum += recDataSplit[posRLYBFault][0];
 
                     if (receiveCheckSum != Convert.ToInt32(recDataSplit[posRLYBChecksum]))
                     {
@@ -1747,10 +1747,10 @@ namespace TelreTix
                     // Adds 67, the code of 'C'. Example: "$RLYC,R,7,2,0" gives 67 + 82 + 55 + 50 +
                     // 48 = 302.
                     receiveCheckSum += 67;
-                    receiveCheckSum += (int)recDataSplit[posRLYCType][0];
-                    receiveCheckSum += (int)recDataSplit[posRLYCNode][0];
-                    receiveCheckSum += (int)recDataSplit[posRLYCZone][0];
-                    receiveCheckSum += (int)recDataSplit[posRLYCFault][0];
+                    receiveCheckSum += recDataSplit[posRLYCType][0];
+                    receiveCheckSum += recDataSplit[posRLYCNode][0];
+                    receiveCheckSum += recDataSplit[posRLYCZone][0];
+                    receiveCheckSum += recDataSplit[posRLYCFault][0];
 
                     if (receiveCheckSum != Convert.ToInt32(recDataSplit[posRLYCChecksum]))
                     {
@@ -1879,10 +1879,10 @@ namespace TelreTix
                     // Adds 68, the code of 'D'. Example: "$RLYD,R,D,4,4" gives 68 + 82 + 68 + 52 +
                     // 52 = 322.
                     receiveCheckSum += 68;
-                    receiveCheckSum += (int)recDataSplit[posRLYDType][0];
-                    receiveCheckSum += (int)recDataSplit[posRLYDNode][0];
-                    receiveCheckSum += (int)recDataSplit[posRLYDZone][0];
-                    receiveCheckSum += (int)recDataSplit[posRLYDFault][0];
+                    receiveCheckSum += recDataSplit[posRLYDType][0];
+                    receiveCheckSum += recDataSplit[posRLYDNode][0];
+                    receiveCheckSum += recDataSplit[posRLYDZone][0];
+                    receiveCheckSum += recDataSplit[posRLYDFault][0];
 
                     if (receiveCheckSum != Convert.ToInt32(recDataSplit[posRLYDChecksum]))
                     {
@@ -2010,10 +2010,10 @@ namespace TelreTix
                     // Adds 69, the code of 'E'. Example: "$RLYE,F,H,0,2" gives 69 + 70 + 72 + 48 +
                     // 50 = 309.
                     receiveCheckSum += 69;
-                    receiveCheckSum += (int)recDataSplit[posRLYEType][0];
-                    receiveCheckSum += (int)recDataSplit[posRLYENode][0];
-                    receiveCheckSum += (int)recDataSplit[posRLYEZone][0];
-                    receiveCheckSum += (int)recDataSplit[posRLYEFault][0];
+                    receiveCheckSum += recDataSplit[posRLYEType][0];
+                    receiveCheckSum += recDataSplit[posRLYENode][0];
+                    receiveCheckSum += recDataSplit[posRLYEZone][0];
+                    receiveCheckSum += recDataSplit[posRLYEFault][0];
 
                     if (receiveCheckSum != Convert.ToInt32(recDataSplit[posRLYEChecksum]))
                     {
@@ -2142,10 +2142,10 @@ namespace TelreTix
                     // Adds 70, the code of 'F'. Example: "$RLYF,R,5,1,0" gives 70 + 82 + 53 + 49 +
                     // 48 = 302.
                     receiveCheckSum += 70;
-                    receiveCheckSum += (int)recDataSplit[posRLYFType][0];
-                    receiveCheckSum += (int)recDataSplit[posRLYFNode][0];
-                    receiveCheckSum += (int)recDataSplit[posRLYFZone][0];
-                    receiveCheckSum += (int)recDataSplit[posRLYFFault][0];
+                    receiveCheckSum += recDataSplit[posRLYFType][0];
+                    receiveCheckSum += recDataSplit[posRLYFNode][0];
+                    receiveCheckSum += recDataSplit[posRLYFZone][0];
+                    receiveCheckSum += recDataSplit[posRLYFFault][0];
 
                     if (receiveCheckSum != Convert.ToInt32(recDataSplit[posRLYFChecksum]))
                     {

@@ -186,7 +186,7 @@ namespace TelreTix
                                
                 // 49 is the character code of '1', the relay identifier that appears in "SRLY1".
                 // The identifier is part of the checksum even though the letters "SRLY" are not.
-                checksum += (int)49;
+                checksum += 49;
                 // Example for a disabled relay with node "1", zone "1" and an unknown fault: 49 +
                 // 'D'(68) + '1'(49) + '1'(49) + '4'(52) = 267, so the command sent is
                 // "$$$SRLY1,D,1,1,4,267,".
@@ -253,7 +253,7 @@ namespace TelreTix
                 else { relayfault = '4'; }
 
                 // 50 is the code of '2', matching "SRLY2".
-                checksum += (int)50;
+                checksum += 50;
                 checksum += relaytype;
                 checksum += relaynode;
                 checksum += relayzone;
@@ -318,7 +318,7 @@ namespace TelreTix
                 else { relayfault = '4'; }
 
                 // 51 is the code of '3', matching "SRLY3".
-                checksum += (int)51;
+                checksum += 51;
                 checksum += relaytype;
                 checksum += relaynode;
                 checksum += relayzone;
@@ -382,7 +382,7 @@ namespace TelreTix
                 else { relayfault = '4'; }
 
                 // 52 is the code of '4', matching "SRLY4".
-                checksum += (int)52;
+                checksum += 52;
                 checksum += relaytype;
                 checksum += relaynode;
                 checksum += relayzone;
@@ -446,7 +446,7 @@ namespace TelreTix
                 else { relayfault = '4'; }
 
                 // 53 is the code of '5', matching "SRLY5".
-                checksum += (int)53;
+                checksum += 53;
                 checksum += relaytype;
                 checksum += relaynode;
                 checksum += relayzone;
@@ -509,7 +509,7 @@ namespace TelreTix
                 else { relayfault = '4'; }
 
                 // 54 is the code of '6', matching "SRLY6".
-                checksum += (int)54;
+                checksum += 54;
                 checksum += relaytype;
                 checksum += relaynode;
                 checksum += relayzone;
@@ -572,7 +572,7 @@ namespace TelreTix
                 else { relayfault = '4'; }
 
                 // 55 is the code of '7', matching "SRLY7".
-                checksum += (int)55;
+                checksum += 55;
                 checksum += relaytype;
                 checksum += relaynode;
                 checksum += relayzone;
@@ -635,7 +635,7 @@ namespace TelreTix
                 else { relayfault = '4'; }
 
                 // 56 is the code of '8', matching "SRLY8".
-                checksum += (int)56;
+                checksum += 56;
                 checksum += relaytype;
                 checksum += relaynode;
                 checksum += relayzone;
@@ -698,7 +698,7 @@ namespace TelreTix
                 else { relayfault = '4'; }
 
                 // 57 is the code of '9', matching "SRLY9".
-                checksum += (int)57;
+                checksum += 57;
                 checksum += relaytype;
                 checksum += relaynode;
                 checksum += relayzone;
@@ -764,7 +764,7 @@ namespace TelreTix
                 // From relay 10 on, the identifier is a letter and not "10": 65 is the code of
                 // 'A', matching "SRLYA". The value jumps from 57 to 65 because the codes between
                 // '9' and 'A' are skipped.
-                checksum += (int)65;
+                checksum += 65;
                 checksum += relaytype;
                 checksum += relaynode;
                 checksum += relayzone;
@@ -828,7 +828,7 @@ namespace TelreTix
                 else { relayfault = '4'; }
 
                 // 66 is the code of 'B', matching "SRLYB".
-                checksum += (int)66;
+                checksum += 66;
                 checksum += relaytype;
                 checksum += relaynode;
                 checksum += relayzone;
@@ -890,7 +890,7 @@ namespace TelreTix
                 else { relayfault = '4'; }
 
                 // 67 is the code of 'C', matching "SRLYC".
-                checksum += (int)67;
+                checksum += 67;
                 checksum += relaytype;
                 checksum += relaynode;
                 checksum += relayzone;
@@ -953,7 +953,7 @@ namespace TelreTix
 
                 // 68 is the code of 'D', matching "SRLYD". This is the same value that a 'D' type
                 // adds, so a disabled relay 13 adds 68 twice.
-                checksum += (int)68;
+                checksum += 68;
                 checksum += relaytype;
                 checksum += relaynode;
                 checksum += relayzone;
@@ -1015,7 +1015,7 @@ namespace TelreTix
                 else { relayfault = '4'; }
 
                 // 69 is the code of 'E', matching "SRLYE".
-                checksum += (int)69;
+                checksum += 69;
                 checksum += relaytype;
                 checksum += relaynode;
                 checksum += relayzone;
@@ -1077,7 +1077,7 @@ namespace TelreTix
                 else { relayfault = '4'; }
 
                 // 70 is the code of 'F', matching "SRLYF".
-                checksum += (int)70;
+                checksum += 70;
                 checksum += relaytype;
                 checksum += relaynode;
                 checksum += relayzone;
