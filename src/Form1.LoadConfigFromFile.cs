@@ -27,15 +27,15 @@ namespace TelreTix
         {
             // Declared outside the try block so the finally block can reach it and close the file
             // on every exit path.
-            StreamReader File = null;
+            StreamReader fileRead = null;
             try
             {
                 // A missing file, a bad path or denied access throws here and ends up in the catch
                 // below, so the caller only sees false.
-                File = new StreamReader(filePath);
+                fileRead = new StreamReader(filePath);
 
                 //versioning
-                string ln = File.ReadLine();//read the first line in the text file
+                string ln = fileRead.ReadLine();//read the first line in the text file
 
                 // The header must match the whole line exactly, including the current version
                 // value, so a file saved under any other version string is refused before any
@@ -52,7 +52,7 @@ namespace TelreTix
                 }
 
                 //identification settings
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 // Contains matches the key anywhere in the line, so the key need not start it.
                 // Lines are never searched for, though: each key must sit at exactly its own
                 // position in the file. If the file ends early, ReadLine returns null, Contains
@@ -73,7 +73,7 @@ namespace TelreTix
                 }
 
                 //Serial port settings
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 // The serial port settings take the third to sixth lines of the file, in the order
                 // baud rate, data bits, parity, stop bits.
                 if (ln.Contains("PORT BAUD RATE"))
@@ -89,7 +89,7 @@ namespace TelreTix
                     Console.WriteLine("PORT BAUD RATE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("PORT DATA BITS"))
                 {
                     string[] value = ln.Split(',');
@@ -100,7 +100,7 @@ namespace TelreTix
                     Console.WriteLine("PORT DATA BITS");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("PORT PARITY"))
                 {
                     string[] value = ln.Split(',');
@@ -111,7 +111,7 @@ namespace TelreTix
                     Console.WriteLine("PORT PARITY");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("PORT STOP BITS"))
                 {
                     string[] value = ln.Split(',');
@@ -124,7 +124,7 @@ namespace TelreTix
                 }
 
                 //relay01 settings
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 // Relay 1 takes the 7th to 11th lines of the file, in the order enable, type,
                 // node, zone, fault. Every relay block repeats this five-line layout, so relay n
                 // starts on line 7 + 5 × (n − 1). For example, relay 15 starts on line 77 and the
@@ -154,7 +154,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY01 ENABLE 2");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 // The type, node, zone and fault values are copied verbatim into their combo
                 // boxes, using the same second-field rule as the identification line.
                 if (ln.Contains("RELAY01 TYPE"))
@@ -167,7 +167,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY01 TYPE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY01 NODE"))
                 {
                     string[] value = ln.Split(',');
@@ -178,7 +178,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY01 NODE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY01 ZONE"))
                 {
                     string[] value = ln.Split(',');
@@ -189,7 +189,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY01 ZONE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY01 FAULT"))
                 {
                     string[] value = ln.Split(',');
@@ -202,7 +202,7 @@ namespace TelreTix
                 }
 
                 //relay02 settings
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 // Relay 2 takes the 12th to 16th lines, with the same five keys and checks as
                 // relay 1.
                 if (ln.Contains("RELAY02 ENABLE"))
@@ -223,7 +223,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY02 ENABLE 2");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY02 TYPE"))
                 {
                     string[] value = ln.Split(',');
@@ -234,7 +234,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY02 TYPE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY02 NODE"))
                 {
                     string[] value = ln.Split(',');
@@ -245,7 +245,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY02 NODE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY02 ZONE"))
                 {
                     string[] value = ln.Split(',');
@@ -256,7 +256,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY02 ZONE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY02 FAULT"))
                 {
                     string[] value = ln.Split(',');
@@ -270,7 +270,7 @@ namespace TelreTix
 
 
                 //relay03 settings
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 // Relay 3 takes the 17th to 21st lines.
                 if (ln.Contains("RELAY03 ENABLE"))
                 {
@@ -290,7 +290,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY03 ENABLE 2");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY03 TYPE"))
                 {
                     string[] value = ln.Split(',');
@@ -301,7 +301,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY03 TYPE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY03 NODE"))
                 {
                     string[] value = ln.Split(',');
@@ -312,7 +312,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY03 NODE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY03 ZONE"))
                 {
                     string[] value = ln.Split(',');
@@ -323,7 +323,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY03 ZONE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY03 FAULT"))
                 {
                     string[] value = ln.Split(',');
@@ -337,7 +337,7 @@ namespace TelreTix
 
 
                 //relay04 settings
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 // Relay 4 takes the 22nd to 26th lines.
                 if (ln.Contains("RELAY04 ENABLE"))
                 {
@@ -357,7 +357,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY04 ENABLE 2");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY04 TYPE"))
                 {
                     string[] value = ln.Split(',');
@@ -368,7 +368,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY04 TYPE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY04 NODE"))
                 {
                     string[] value = ln.Split(',');
@@ -379,7 +379,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY04 NODE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY04 ZONE"))
                 {
                     string[] value = ln.Split(',');
@@ -390,7 +390,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY04 ZONE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY04 FAULT"))
                 {
                     string[] value = ln.Split(',');
@@ -404,7 +404,7 @@ namespace TelreTix
 
 
                 //relay05 settings
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 // Relay 5 takes the 27th to 31st lines.
                 if (ln.Contains("RELAY05 ENABLE"))
                 {
@@ -424,7 +424,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY05 ENABLE 2");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY05 TYPE"))
                 {
                     string[] value = ln.Split(',');
@@ -435,7 +435,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY05 TYPE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY05 NODE"))
                 {
                     string[] value = ln.Split(',');
@@ -446,7 +446,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY05 NODE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY05 ZONE"))
                 {
                     string[] value = ln.Split(',');
@@ -457,7 +457,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY05 ZONE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY05 FAULT"))
                 {
                     string[] value = ln.Split(',');
@@ -471,7 +471,7 @@ namespace TelreTix
 
 
                 //relay06 settings
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 // Relay 6 takes the 32nd to 36th lines.
                 if (ln.Contains("RELAY06 ENABLE"))
                 {
@@ -491,7 +491,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY06 ENABLE 2");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY06 TYPE"))
                 {
                     string[] value = ln.Split(',');
@@ -502,7 +502,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY06 TYPE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY06 NODE"))
                 {
                     string[] value = ln.Split(',');
@@ -513,7 +513,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY06 NODE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY06 ZONE"))
                 {
                     string[] value = ln.Split(',');
@@ -524,7 +524,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY06 ZONE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY06 FAULT"))
                 {
                     string[] value = ln.Split(',');
@@ -538,7 +538,7 @@ namespace TelreTix
 
 
                 //relay07 settings
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 // Relay 7 takes the 37th to 41st lines.
                 if (ln.Contains("RELAY07 ENABLE"))
                 {
@@ -558,7 +558,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY07 ENABLE 2");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY07 TYPE"))
                 {
                     string[] value = ln.Split(',');
@@ -569,7 +569,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY07 TYPE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY07 NODE"))
                 {
                     string[] value = ln.Split(',');
@@ -580,7 +580,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY07 NODE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY07 ZONE"))
                 {
                     string[] value = ln.Split(',');
@@ -591,7 +591,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY07 ZONE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY07 FAULT"))
                 {
                     string[] value = ln.Split(',');
@@ -605,7 +605,7 @@ namespace TelreTix
 
 
                 //relay08 settingss
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 // Relay 8 takes the 42nd to 46th lines.
                 if (ln.Contains("RELAY08 ENABLE"))
                 {
@@ -625,7 +625,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY08 ENABLE 2");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY08 TYPE"))
                 {
                     string[] value = ln.Split(',');
@@ -636,7 +636,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY08 TYPE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY08 NODE"))
                 {
                     string[] value = ln.Split(',');
@@ -647,7 +647,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY08 NODE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY08 ZONE"))
                 {
                     string[] value = ln.Split(',');
@@ -658,7 +658,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY08 ZONE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY08 FAULT"))
                 {
                     string[] value = ln.Split(',');
@@ -672,7 +672,7 @@ namespace TelreTix
 
 
                 //relay09 settings
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 // Relay 9 takes the 47th to 51st lines.
                 if (ln.Contains("RELAY09 ENABLE"))
                 {
@@ -692,7 +692,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY09 ENABLE 2");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY09 TYPE"))
                 {
                     string[] value = ln.Split(',');
@@ -703,7 +703,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY09 TYPE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY09 NODE"))
                 {
                     string[] value = ln.Split(',');
@@ -714,7 +714,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY09 NODE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY09 ZONE"))
                 {
                     string[] value = ln.Split(',');
@@ -725,7 +725,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY09 ZONE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY09 FAULT"))
                 {
                     string[] value = ln.Split(',');
@@ -739,7 +739,7 @@ namespace TelreTix
 
 
                 //relay10 settings
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 // Relay 10 takes the 52nd to 56th lines. The two-digit relay numbers in the keys
                 // keep each key distinct from every other one.
                 if (ln.Contains("RELAY10 ENABLE"))
@@ -760,7 +760,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY10 ENABLE 2");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY10 TYPE"))
                 {
                     string[] value = ln.Split(',');
@@ -771,7 +771,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY10 TYPE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY10 NODE"))
                 {
                     string[] value = ln.Split(',');
@@ -782,7 +782,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY10 NODE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY10 ZONE"))
                 {
                     string[] value = ln.Split(',');
@@ -793,7 +793,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY10 ZONE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY10 FAULT"))
                 {
                     string[] value = ln.Split(',');
@@ -807,7 +807,7 @@ namespace TelreTix
 
 
                 //relay11 settings
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 // Relay 11 takes the 57th to 61st lines.
                 if (ln.Contains("RELAY11 ENABLE"))
                 {
@@ -827,7 +827,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY11 ENABLE 2");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY11 TYPE"))
                 {
                     string[] value = ln.Split(',');
@@ -838,7 +838,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY11 TYPE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY11 NODE"))
                 {
                     string[] value = ln.Split(',');
@@ -849,7 +849,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY11 NODE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY11 ZONE"))
                 {
                     string[] value = ln.Split(',');
@@ -860,7 +860,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY11 ZONE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY11 FAULT"))
                 {
                     string[] value = ln.Split(',');
@@ -874,7 +874,7 @@ namespace TelreTix
 
 
                 //relay12 settings
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 // Relay 12 takes the 62nd to 66th lines.
                 if (ln.Contains("RELAY12 ENABLE"))
                 {
@@ -894,7 +894,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY12 ENABLE 2");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY12 TYPE"))
                 {
                     string[] value = ln.Split(',');
@@ -905,7 +905,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY12 TYPE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY12 NODE"))
                 {
                     string[] value = ln.Split(',');
@@ -916,7 +916,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY12 NODE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY12 ZONE"))
                 {
                     string[] value = ln.Split(',');
@@ -927,7 +927,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY12 ZONE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY12 FAULT"))
                 {
                     string[] value = ln.Split(',');
@@ -941,7 +941,7 @@ namespace TelreTix
 
 
                 //relay13 settings
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 // Relay 13 takes the 67th to 71st lines.
                 if (ln.Contains("RELAY13 ENABLE"))
                 {
@@ -961,7 +961,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY13 ENABLE 2");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY13 TYPE"))
                 {
                     string[] value = ln.Split(',');
@@ -972,7 +972,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY13 TYPE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY13 NODE"))
                 {
                     string[] value = ln.Split(',');
@@ -983,7 +983,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY13 NODE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY13 ZONE"))
                 {
                     string[] value = ln.Split(',');
@@ -994,7 +994,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY13 ZONE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY13 FAULT"))
                 {
                     string[] value = ln.Split(',');
@@ -1008,7 +1008,7 @@ namespace TelreTix
 
 
                 //relay14 settings
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 // Relay 14 takes the 72nd to 76th lines.
                 if (ln.Contains("RELAY14 ENABLE"))
                 {
@@ -1028,7 +1028,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY14 ENABLE 2");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY14 TYPE"))
                 {
                     string[] value = ln.Split(',');
@@ -1039,7 +1039,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY14 TYPE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY14 NODE"))
                 {
                     string[] value = ln.Split(',');
@@ -1050,7 +1050,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY14 NODE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY14 ZONE"))
                 {
                     string[] value = ln.Split(',');
@@ -1061,7 +1061,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY14 ZONE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY14 FAULT"))
                 {
                     string[] value = ln.Split(',');
@@ -1075,7 +1075,7 @@ namespace TelreTix
 
 
                 //relay15 settings
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 // Relay 15 takes the last five of the 81 lines read. Any lines after the 81st are
                 // never read and are ignored.
                 if (ln.Contains("RELAY15 ENABLE"))
@@ -1096,7 +1096,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY15 ENABLE 2");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY15 TYPE"))
                 {
                     string[] value = ln.Split(',');
@@ -1107,7 +1107,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY15 TYPE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY15 NODE"))
                 {
                     string[] value = ln.Split(',');
@@ -1118,7 +1118,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY15 NODE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY15 ZONE"))
                 {
                     string[] value = ln.Split(',');
@@ -1129,7 +1129,7 @@ namespace TelreTix
                     Console.WriteLine("RELAY15 ZONE");
                     return false;
                 }
-                ln = File.ReadLine();
+                ln = fileRead.ReadLine();
                 if (ln.Contains("RELAY15 FAULT"))
                 {
                     string[] value = ln.Split(',');
@@ -1153,10 +1153,10 @@ namespace TelreTix
             finally
             {
                 // This also runs for the early return false paths inside the try, so the reader is
-                // closed whichever way the method leaves. File is still null only when the
+                // closed whichever way the method leaves. fileRead is still null only when the
                 // constructor threw.
-                if (File != null)
-                    File.Close();
+                if (fileRead != null)
+                    fileRead.Close();
             }
 
             // Reached only after all 81 lines were accepted, and only once the file is already
